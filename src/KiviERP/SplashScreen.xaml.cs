@@ -1,0 +1,250 @@
+using System;
+using System.CodeDom;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Security.AccessControl;
+using System.Security.Principal;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows;
+using System.Windows.Input;
+using FluentFTP;
+using KiviERP.Common.Shared;
+
+namespace KiviERP
+{
+    /// <summary>
+    /// Interaction logic for SplashScreen.xaml
+    /// </summary>
+    public partial class SplashScreen : Window
+    {
+        private bool sbComplated = false;
+        public SplashScreen()
+        {
+            InitializeComponent();
+        }
+
+        private async void MainWindow_OnLoaded(object sender, RoutedEventArgs e)
+        {
+            lblStatus.Content = "Uygulama Başlatılıyor";
+            var sb = Resources["Storyboard1"] as System.Windows.Media.Animation.Storyboard;
+            sb?.Begin();
+
+            lblStatus.Content = "Yetkiler Kontrol Ediliyor";
+            SetPerms();
+            lblStatus.Content = "Yetkiler Ayarlandı";
+            lblStatus.Content = "Güncellemeler Kontrol Ediliyor";
+            CheckUpdate();
+            lblStatus.Content = "Güncelleme Kontrolü Tamamlandı";
+        }
+
+        private void Wind_MouseDown(object sender, MouseButtonEventArgs e)
+        {
+            if (e.ChangedButton == MouseButton.Left)
+                DragMove();
+        }
+
+
+        private async void SetPerms()
+        {
+            var dirEx = !Directory.Exists(SingleSharedPrimal.GetProFiles);
+            var xrrrr = WindowsIdentity.GetCurrent();
+            var hasPerm = true;
+            var found = false;
+            var batSTR = "";
+            if (dirEx)
+            {
+                batSTR += "@echo off" + Environment.NewLine + "chcp 65001" + Environment.NewLine + " mkdir \"" + SingleSharedPrimal.GetProFiles + "\"" + Environment.NewLine;
+                hasPerm = false;
+            }
+
+            var info = new DirectoryInfo(SingleSharedPrimal.GetProFiles);
+            if (hasPerm)
+            {
+                var sec = info.GetAccessControl();
+                var secX = sec?.GetAccessRules(true, true, typeof(SecurityIdentifier));
+                if (secX != null)
+                    foreach (FileSystemAccessRule rule in secX)
+                        if (xrrrr.User != null && xrrrr.User.Equals(rule.IdentityReference))
+                            if ((rule.FileSystemRights & FileSystemRights.FullControl) == FileSystemRights.FullControl)
+                            {
+                                found = true;
+                                break;
+                            }
+            }
+            if (!found)
+            {
+                if(string.IsNullOrWhiteSpace(batSTR))
+                    batSTR = "@echo off" + Environment.NewLine + "chcp 65001" + Environment.NewLine;
+                batSTR += "icacls \"" + SingleSharedPrimal.GetProFiles + "\" /grant \"" + xrrrr.Name + "\":(OI)(CI)F /T" + Environment.NewLine;
+            }
+
+            if (!string.IsNullOrWhiteSpace(batSTR))
+            {
+                batSTR += "exit";
+                var tempPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "GarleNia");
+                if (!Directory.Exists(tempPath))
+                    Directory.CreateDirectory(tempPath);
+                tempPath = Path.Combine(tempPath, @"perm.bat");
+                File.WriteAllText(tempPath, batSTR, Encoding.UTF8);
+                var process = new Process
+                {
+                    StartInfo =
+                    {
+                        WindowStyle = ProcessWindowStyle.Hidden,
+                        CreateNoWindow = true,
+                        FileName = "cmd.exe",
+                        Verb = "runas",
+                        Arguments = "/C \"" + tempPath + "\""
+                    }
+                };
+                process.Start();
+                process.WaitForExit();
+            }
+        }
+
+        private async void CheckUpdate()
+        {
+            
+            bool checkX = false;
+            string programDizini = SingleSharedPrimal.LocalPath;
+            string pro = programDizini + "\\HYLauncher.exe";
+
+            lblStatus.Content = "Güncelleyici Güncellemesi Kontrol Ediliyor";
+            try
+            {
+                bool checkY = await checkFile("HYLauncher.exe");
+
+                if (!TestOption.NoUpdate)
+                    if (checkY)
+                    {
+                        lblStatus.Content = "Güncelleyici Güncelleniyor";
+                        using (var client = new FtpClient(SingleSharedPrimal.Host))
+                        {
+                            client.Credentials = SingleSharedPrimal.Credits;
+                            await client.ConnectAsync();
+                            lblStatus.Content = "Güncelleyici Güncelleniyor, Bağlantı Kuruldu!";
+                            var file = await client.GetListingAsync("/" + SingleSharedPrimal.RemoteFolder);
+                            var item = file.FirstOrDefault(x => x.Name == "HYLauncher.exe");
+                            lblStatus.Content = "Güncelleyici Güncelleniyor, Dosya Bulundu!";
+                            if (item != null)
+                            {
+                                lblStatus.Content = "Güncelleyici Güncelleniyor, Dosya İndiriliyor.";
+                                var result = await client.DownloadFileAsync(pro, "/" + SingleSharedPrimal.RemoteFolder + "/HYLauncher.exe");
+                                if (result == FtpStatus.Success)
+                                {
+                                    File.SetLastWriteTimeUtc(SingleSharedPrimal.LocalPath + @"/HYLauncher.exe", item.Modified.ToUniversalTime());
+                                    lblStatus.Content = "Güncelleyici Güncellendi.";
+                                }
+                            }
+                        }
+
+                    }
+                lblStatus.Content = "Uygulama Güncelliği Kontrol Ediliyor.";
+
+                checkX = await checkFile(SingleSharedPrimal.AppExe);
+            }
+            catch (Exception)
+            {
+            }
+
+            if (checkX)
+            {
+                lblStatus.Content = "Uygulama Güncelleniyor.";
+                var installProcess = new Process();
+
+                installProcess.StartInfo.FileName = pro;
+                installProcess.StartInfo.Arguments = "CheckNew";
+                installProcess.Start();
+                installProcess.WaitForExit();
+                switch (installProcess.ExitCode)
+                {
+                    case 0:
+                        lblStatus.Content = "Program Güncel";
+                        break;
+                    case 1:
+                        lblStatus.Content = "Güncelleme Bulundu";
+                        await Task.Delay(10);
+                        while (!sbComplated)
+                        {
+                            await Task.Delay(10);
+                        }
+
+                        Process.Start(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\HYLauncher.exe");
+                        return;
+                    case 2:
+                        lblStatus.Content = "İNTERNET YOK";
+                        break;
+                    default:
+                        lblStatus.Content = "Güncelleme BULUNAMADI!!";
+                        break;
+                }
+
+            }
+            else
+            {
+                lblStatus.Content = "Program Güncel";
+            }
+
+            lblStatus.Content = "Uygulama Başlatılıyor.";
+
+            while (!sbComplated)
+            {
+                await Task.Delay(10);
+            }
+            var login = new KiviLogin();
+            System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(login);
+            login.LoadComplate += (sender, args) =>
+            {
+                Hide();
+                login.Opacity = 1;
+            };
+            login.Show();
+        }
+
+        private async Task<bool> checkFile(string fileName)
+        {
+            if (!TestOption.NoUpdate)
+            {
+                var checkX = false;
+
+                using (var client = new FtpClient(SingleSharedPrimal.Host))
+                {
+                    client.Credentials = SingleSharedPrimal.Credits;
+                    try
+                    {
+                        await client.ConnectAsync();
+                    }
+                    catch ( Exception e)
+                    {
+                        await Logger.AddLogAsync(e);
+                    }
+
+                    var item = await client.GetObjectInfoAsync("/" + SingleSharedPrimal.RemoteFolder + "/" + fileName);
+                    var filo = SingleSharedPrimal.LocalPath + item.FullName.Replace("/" + SingleSharedPrimal.RemoteFolder, "");
+                    if (!File.Exists(filo))
+                        checkX = true;
+                    var fi = new FileInfo(filo);
+                    if (!checkX)
+                        if (fi.Length != item.Size)
+                            checkX = true;
+                    if (!checkX)
+                        if (File.GetLastWriteTimeUtc(filo) != item.Modified.ToUniversalTime())
+                            checkX = true;
+
+                    return checkX;
+                }
+            }
+            else
+                return false;
+
+
+        }
+
+        private void Storyboard_Completed(object sender, EventArgs e)
+        {
+            sbComplated = true;
+        }
+    }
+}
