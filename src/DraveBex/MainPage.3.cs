@@ -7,6 +7,7 @@ using KiviERP.Common;
 using KiviERP.Data.Model.Model;
 using KiviERP.Forms.Common.B2B;
 using KiviERP.Forms.Common.Production;
+using ProductionModel = KiviERP.Data.Model.Model.ProductionModel;
 
 namespace DraveBex
 {

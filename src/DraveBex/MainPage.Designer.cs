@@ -2,11 +2,6 @@ namespace DraveBex
 {
     partial class MainPage
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Component Designer generated code
         /// <summary>
         /// Required method for Designer support - do not modify

@@ -83,6 +83,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks.Dataflow;
+using ProductionModel = KiviERP.Forms.Common.Production.ProductionModel;
 
 namespace DraveBex
 {

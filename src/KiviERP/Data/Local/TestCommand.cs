@@ -3,7 +3,7 @@ using System;
 
 namespace KiviERP.Data.Local
 {
-    public class TestCommand
+    public partial class TestCommand
     {
 
         /// <summary>
