@@ -6,61 +6,36 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using FluentFTP;
-using GarleNia.Common;
-using GarleNia.Common.HakKur;
 using KiviERP.Common;
 using KiviERP.Common.Components;
 using KiviERP.Common.Shared;
-using KiviERP.Data.Model.DataAccess;
 using KiviERP.Data.Model.Model;
-using KiviERP.Forms.Common.Account;
 using KiviERP.Forms.Common.B2B;
-using KiviERP.Forms.Common.Definitions.Voucher;
-using KiviERP.Forms.Common.Extra;
 using KiviERP.Forms.Common.Price;
-using KiviERP.Forms.Common.Price.POS;
 using KiviERP.Forms.Common.Production;
 using KiviERP.Forms.Common.Stock;
-using KiviERP.Forms.Common.Stock.Subeler;
 using KiviERP.Forms.Extras;
 using KiviERP.Forms.Reports;
-using MailChimp.Net.Models;
-using Mikro.Models.TIGER;
-using Mikro.Models.TIGER.Invoice;
-using Mikro.Models.TIGER.Price;
-using Mikro.Models.TIGER.Stock;
-using Mikro.Services;
-using Mikro.Services.Events;
-using Mikro.Services.TigerGO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using KiviERP.Forms.Common.Definitions;
-using KiviERP.Forms.Common.Main;
-using KiviERP.Forms.Common.BankOps;
-using KiviERP.Forms.Common.Price.Request;
 using System.Net.Http;
-using Mikro.Models.TIGER.Firms;
-using CefSharp;
-using KiviERP.Forms.Stock.Subeler;
-using CefSharp.Handler;
 using KiviERP.Common.Shared.ExtraCodes;
 using Application = System.Windows.Forms.Application;
 using BarButtonItem = DevExpress.XtraBars.BarButtonItem;
 using System.Data.SqlClient;
-using DevExpress.XtraEditors.Filtering;
-using KiviERP.Common.Calendarly;
-using LoggerService = GarleNia.Common.LoggerService;
-using CefSharp.WinForms;
 using System.Data.Common;
 using System.ServiceProcess;
 using System.Threading.Tasks.Dataflow;
 using System.Drawing.Printing;
 using System.Security.Cryptography;
+using System.Threading;
+using System.Threading.Tasks;
+using KiviERP.Data.Local;
 
 namespace DraveBex
 {
@@ -544,7 +519,7 @@ namespace DraveBex
                     if (SingleSharedComplex.usrr?.USERTYPE == 4)
                     {
                         KiviERP.Forms.Common.Production.ProductionModel productionModel = new KiviERP.Forms.Common.Production.ProductionModel();
-                        productionModel.Show();
+                        Invoke(new Action(productionModel.Show));
                     }
                     // The shipping window's events are routed to this form's menu click handlers,
                     // so its buttons open the same screens as the side menu.
@@ -556,7 +531,7 @@ namespace DraveBex
                         sevkiyatYap.Element5Clicked += accordionControlElement5_Click;
                         sevkiyatYap.Element15Clicked += accordionControlElement15_Click;
                         sevkiyatYap.Element42Clicked += accordionControlElement42_Click;
-                        sevkiyatYap.Show();
+                        Invoke(new Action(sevkiyatYap.Show));
                     }
                     // API users lose element8 and element14.
                     if (SingleSharedPrimal.ISAPIUSER)
@@ -698,6 +673,92 @@ namespace DraveBex
             accordionControl.Visible = true;
 
 
+        }
+
+        private void MainPage_Load(object sender, EventArgs e)
+        {
+            bracnhes = CompanyData.Current.Branches;
+            totaltxye = CompanyData.Current.TaxTotalYears;
+            totaltxmo = CompanyData.Current.TaxTotalMonths;
+            lbl_version.Caption = $"v{Application.ProductVersion}";
+            barDbName.Caption = CompanyData.Current.Name;
+            testButton.Visibility = TestOption.IsTest ? BarItemVisibility.Always : BarItemVisibility.Never;
+            backgroundWorkerLoad.RunWorkerAsync();
+        }
+
+        private void backgroundWorkerLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            doReports(sender, e);
+        }
+
+        private void btnYenile_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            backgroundWorkerLoad.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// The branch picked in the status bar (0 is every branch) shows its tax total for this
+        /// year and for this month.
+        /// </summary>
+        private void lookDepo_EditValueChanged(object sender, EventArgs e)
+        {
+            int branchId = Convert.ToInt32(lookDepo.EditValue);
+            DateTime now = DateTime.Now;
+            btnYearKDV.EditValue = totaltxye?.Where(x => (branchId == 0 || x.BRANCHID == branchId) && x.YEAR == now.Year).Sum(x => x.ToltalTax);
+            barKDVGuncel.EditValue = totaltxmo?.Where(x => (branchId == 0 || x.BRANCHID == branchId) && x.YEAR == now.Year && x.MONTH == now.Month).Sum(x => x.ToltalTax);
+        }
+
+        private void timerSaat_Tick(object sender, EventArgs e)
+        {
+            lblSaat.Caption = DateTime.Now.ToString("HH:mm:ss");
+            lblTarih.Caption = DateTime.Now.ToString("dd.MM.yyyy");
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Refreshes the rates now and then every minute on the thread pool, until ggToken is
+        /// cancelled; timerLoader shows them.
+        /// </summary>
+        private void RepeatingUpdate()
+        {
+            ggToken = new CancellationTokenSource();
+            ActionBlock<DateTimeOffset> block = null;
+            block = new ActionBlock<DateTimeOffset>(async now =>
+            {
+                try
+                {
+                    await ExchangeRates.Update();
+                    await CustomClass.GetMBCurrency.Update();
+                }
+                catch (Exception ex)
+                {
+                    Logger.AddLog(ex);
+                }
+                await Task.Delay(TimeSpan.FromMinutes(1), ggToken.Token);
+                block.Post(DateTimeOffset.Now);
+            }, new ExecutionDataflowBlockOptions { CancellationToken = ggToken.Token });
+            ggTask = block;
+            ggTask.Post(DateTimeOffset.Now);
+        }
+
+        private void timerLoader_Tick(object sender, EventArgs e)
+        {
+            lblUSD.Caption = SingleSharedPrimal.usdSatis.ToString("0.00000");
+            lblMerkez.Caption = CustomClass.GetMBCurrency.usdTuple == null ? "MB HATALI KUR" : CustomClass.GetMBCurrency.usdTupleReal?.Item2.ToString("0.00000");
+        }
+
+        private async void testButton_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            await TestCommand.ExecTest();
+        }
+
+        private void MainPage_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            ggToken.Cancel();
+            Application.Exit();
         }
     }
 }

@@ -1,0 +1,16 @@
+namespace KiviERP.Data.Model.Model
+{
+    /// <summary>
+    /// A branch's tax total for one month.
+    /// </summary>
+    public class TaxTotalMonth
+    {
+        public int BRANCHID { get; set; }
+        public string BRANCH { get; set; }
+        public int YEAR { get; set; }
+        public int MONTH { get; set; }
+        public double LineExtension { get; set; }
+        public double TAXPER { get; set; }
+        public double ToltalTax { get; set; }
+    }
+}
