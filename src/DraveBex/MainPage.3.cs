@@ -18,7 +18,7 @@ namespace DraveBex
             await UserFunctions.AddNewLog();
             if (SingleSharedComplex.warningModel.TaxTotalDetailsGraph)
             {
-                List<TaxTotalYear> source1 = new List<TaxTotalYear>();
+                List<TaxTotalYear> source1 = totaltxye;
                 var branches = source1
                     .GroupBy(x => new { BRANCHID = x.BRANCHID, BRANCH = x.BRANCH })
                     .Select(g => new { BRANCHID = g.Key.BRANCHID, BRANCH = g.Key.BRANCH });

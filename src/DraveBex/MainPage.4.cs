@@ -758,7 +758,9 @@ namespace DraveBex
         private void MainPage_FormClosing(object sender, FormClosingEventArgs e)
         {
             ggToken.Cancel();
-            Application.Exit();
+            // Application.Exit raises FormClosing again with ApplicationExitCall.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
     }
 }

@@ -8,6 +8,7 @@ using DevExpress.Sparkline;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Controls
@@ -49,7 +50,7 @@ namespace DevExpress.XtraEditors.Controls
     public class CalendarControl : Control
     {
         public DateTime DateTime { get; set; }
-        public Repository.RepositoryItemButtonEdit CalendarTimeProperties { get; } = new Repository.RepositoryItemButtonEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
     }
 }
 

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress written for this project: the DevExpress.XtraBars.Ribbon window, ribbon
 // and status bar, drawn with plain ToolStrips.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -9,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    [System.Flags]
+    [Flags]
     public enum RibbonItemStyles
     {
         Default = 0,
@@ -141,7 +142,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
         }
 
-        protected override void OnHandleCreated(System.EventArgs e)
+        protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
             syncer.Run();
@@ -173,7 +174,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public RibbonControl Ribbon { get; set; }
 
-        protected override void OnHandleCreated(System.EventArgs e)
+        protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
             syncer.Run();
