@@ -680,7 +680,7 @@ namespace DraveBex
             bracnhes = CompanyData.Current.Branches;
             totaltxye = CompanyData.Current.TaxTotalYears;
             totaltxmo = CompanyData.Current.TaxTotalMonths;
-            lbl_version.Caption = $"v{Application.ProductVersion}";
+            lbl_version.Caption = $"v{GetType().Assembly.GetName().Version}";
             barDbName.Caption = CompanyData.Current.Name;
             testButton.Visibility = TestOption.IsTest ? BarItemVisibility.Always : BarItemVisibility.Never;
             backgroundWorkerLoad.RunWorkerAsync();

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -51,6 +52,43 @@ namespace DevExpress.XtraBars.Ribbon
         public Image BackgroundImageStore { get; set; }
         public ImageLayout BackgroundImageLayoutStore { get; set; }
         public bool RibbonAlwaysAtBack { get; set; }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            // The MDI area takes what the ribbon, status bar and side menu leave, instead of the
+            // whole window.
+            // Mono keeps the MDI area out of Controls; an open child's parent is that area.
+            var client = Controls.OfType<MdiClient>().Concat(MdiChildren.Select(x => x.Parent).OfType<MdiClient>()).FirstOrDefault();
+            if (client == null)
+            {
+                return;
+            }
+            var area = ClientRectangle;
+            foreach (Control control in Controls)
+            {
+                if (control == client || !control.Visible)
+                {
+                    continue;
+                }
+                if (control.Dock == DockStyle.Top)
+                    area = Rectangle.FromLTRB(area.Left, Math.Max(area.Top, control.Bottom), area.Right, area.Bottom);
+                else if (control.Dock == DockStyle.Bottom)
+                    area = Rectangle.FromLTRB(area.Left, area.Top, area.Right, Math.Min(area.Bottom, control.Top));
+                else if (control.Dock == DockStyle.Left)
+                    area = Rectangle.FromLTRB(Math.Max(area.Left, control.Right), area.Top, area.Right, area.Bottom);
+                else if (control.Dock == DockStyle.Right)
+                    area = Rectangle.FromLTRB(area.Left, area.Top, Math.Min(area.Right, control.Left), area.Bottom);
+            }
+            client.Dock = DockStyle.None;
+            client.Bounds = area;
+        }
+
+        protected override void OnMdiChildActivate(EventArgs e)
+        {
+            base.OnMdiChildActivate(e);
+            PerformLayout();
+        }
 
         private void Host(Control control, DockStyle dock)
         {
