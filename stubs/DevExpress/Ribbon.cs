@@ -84,6 +84,12 @@ namespace DevExpress.XtraBars.Ribbon
             client.Bounds = area;
         }
 
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            e.Control.VisibleChanged += (sender, args) => PerformLayout();
+        }
+
         protected override void OnMdiChildActivate(EventArgs e)
         {
             base.OnMdiChildActivate(e);
