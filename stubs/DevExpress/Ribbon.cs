@@ -57,8 +57,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             base.OnLayout(levent);
             // The MDI area takes what the ribbon, status bar and side menu leave, instead of the
-            // whole window.
-            // Mono keeps the MDI area out of Controls; an open child's parent is that area.
+            // whole window. Mono keeps it out of Controls; an open child's parent is that area.
             var client = Controls.OfType<MdiClient>().Concat(MdiChildren.Select(x => x.Parent).OfType<MdiClient>()).FirstOrDefault();
             if (client == null)
             {
@@ -77,8 +76,6 @@ namespace DevExpress.XtraBars.Ribbon
                     area = Rectangle.FromLTRB(area.Left, area.Top, area.Right, Math.Min(area.Bottom, control.Top));
                 else if (control.Dock == DockStyle.Left)
                     area = Rectangle.FromLTRB(Math.Max(area.Left, control.Right), area.Top, area.Right, area.Bottom);
-                else if (control.Dock == DockStyle.Right)
-                    area = Rectangle.FromLTRB(area.Left, area.Top, Math.Min(area.Right, control.Left), area.Bottom);
             }
             client.Dock = DockStyle.None;
             client.Bounds = area;

@@ -10,6 +10,7 @@ using DraveBex;
 using KiviERP.Common;
 using KiviERP.Common.Components;
 using KiviERP.Common.Shared;
+using KiviERP.Data.Model.Model;
 using KiviERP.Forms.Common.B2B;
 using KiviERP.Forms.Common.Price.Baglanti;
 using KiviERP.Forms.Common.Shortcuts;
@@ -130,6 +131,10 @@ namespace KiviERP.Tests
             {
                 Assert.Equal("Hata!", Item(page, "btnYenile").Caption);
                 Assert.True(Ui.Get<Control>(page, "accordionControl").Visible);
+                CompanyData.Current.Branches.Add(new BRANCH { ID = 1, SUBENAME = "Merkez" });
+                Ui.Click(page, "btnYenile_ItemClick");
+                Ui.Pump(() => Item(page, "btnYenile").Caption == "OK");
+                Assert.Equal("OK", Item(page, "btnYenile").Caption);
             }
         }
 
@@ -205,11 +210,12 @@ namespace KiviERP.Tests
         [Fact]
         public void StatusBarShowsClockAndRates()
         {
-            RatesServer.Start();
-            Task.Run(ExchangeRates.Update).Wait();
-            Task.Run(CustomClass.GetMBCurrency.Update).Wait();
+            SingleSharedPrimal.usdSatis = 0;
+            CustomClass.GetMBCurrency.usdTuple = null;
             using (var page = Ui.Open("admin", () => SingleSharedComplex.rates.Auto = false))
             {
+                Ui.Pump(() => CustomClass.GetMBCurrency.usdTuple != null);
+                Ui.Click(page, "timerLoader_Tick");
                 Assert.Equal("32.41500", Item(page, "lblUSD").Caption);
                 Assert.Equal("32.34360", Item(page, "lblMerkez").Caption);
                 Assert.Equal("Manuel Kur", Item(page, "lblOto").Caption);
