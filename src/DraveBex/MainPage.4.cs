@@ -693,6 +693,7 @@ namespace DraveBex
 
         private void btnYenile_ItemClick(object sender, ItemClickEventArgs e)
         {
+            SingleSharedComplex.TaxTotal.AddedTagData.Clear();
             backgroundWorkerLoad.RunWorkerAsync();
         }
 
@@ -720,7 +721,8 @@ namespace DraveBex
 
         /// <summary>
         /// Refreshes the rates now and then every minute on the thread pool, until ggToken is
-        /// cancelled; timerLoader shows them.
+        /// cancelled; after each fetch the USD and central-bank labels show the rates at once, on
+        /// the main window's thread.
         /// </summary>
         private void RepeatingUpdate()
         {
@@ -737,6 +739,8 @@ namespace DraveBex
                 {
                     Logger.AddLog(ex);
                 }
+                if (MainPageInstance?.IsHandleCreated == true)
+                    MainPageInstance.BeginInvoke(new EventHandler(MainPageInstance.timerLoader_Tick), this, EventArgs.Empty);
                 await Task.Delay(TimeSpan.FromMinutes(1), ggToken.Token);
                 block.Post(DateTimeOffset.Now);
             }, new ExecutionDataflowBlockOptions { CancellationToken = ggToken.Token });

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Diagnostics;
+using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
@@ -198,6 +199,12 @@ namespace KiviERP.Tests
                 Assert.Equal(new[] { "SteelBlue", "Orange" }, SingleSharedComplex.TaxTotal.NamedColors.Select(x => x.Color));
                 Assert.Equal(new[] { "Perakende", "Toptan", "Perakende" }, SingleSharedComplex.TaxTotal.AddedTagData.Select(x => x.Tag));
                 Assert.Equal(new[] { 70000.0, 30000.0, 40000.0 }, SingleSharedComplex.TaxTotal.AddedTagData[0].Values);
+                for (int i = 0; i < 2; i++)
+                {
+                    Ui.Click(page, "btnYenile_ItemClick");
+                    Ui.Pump(() => !Ui.Get<BackgroundWorker>(page, "backgroundWorkerLoad").IsBusy && SingleSharedComplex.TaxTotal.AddedTagData.Count >= 3);
+                }
+                Assert.Equal(new[] { "Perakende", "Toptan", "Perakende" }, SingleSharedComplex.TaxTotal.AddedTagData.Select(x => x.Tag));
             }
             using (var page = Ui.Open("depo", () => SingleSharedComplex.warningModel.TaxTotalGraphBranchControlEntire = true))
             {
@@ -212,10 +219,12 @@ namespace KiviERP.Tests
         {
             SingleSharedPrimal.usdSatis = 0;
             CustomClass.GetMBCurrency.usdTuple = null;
+            RatesServer.Delay = 1000;
             using (var page = Ui.Open("admin", () => SingleSharedComplex.rates.Auto = false))
             {
-                Ui.Pump(() => CustomClass.GetMBCurrency.usdTuple != null);
-                Ui.Click(page, "timerLoader_Tick");
+                RatesServer.Delay = 0;
+                Assert.Equal("MB HATALI KUR", Item(page, "lblMerkez").Caption);
+                Ui.Pump(() => Item(page, "lblMerkez").Caption == "32.34360");
                 Assert.Equal("32.41500", Item(page, "lblUSD").Caption);
                 Assert.Equal("32.34360", Item(page, "lblMerkez").Caption);
                 Assert.Equal("Manuel Kur", Item(page, "lblOto").Caption);

@@ -59,11 +59,13 @@ namespace KiviERP.Tests
     }
 
     /// <summary>
-    /// Serves stubs/rates on the address App.config names; a test may replace a file's text.
+    /// Serves stubs/rates on the address App.config names; a test may replace a file's text or
+    /// delay each answer by Delay milliseconds.
     /// </summary>
     static class RatesServer
     {
         public static readonly Dictionary<string, string> Replaced = new Dictionary<string, string>();
+        public static int Delay;
         static HttpListener listener;
 
         public static void Start()
@@ -82,6 +84,7 @@ namespace KiviERP.Tests
                 while (true)
                 {
                     var context = await listener.GetContextAsync();
+                    await Task.Delay(Delay);
                     var name = context.Request.Url.AbsolutePath.TrimStart('/');
                     var path = Path.Combine(folder, name);
                     var body = Replaced.TryGetValue(name, out var text) ? Encoding.UTF8.GetBytes(text) : File.Exists(path) ? File.ReadAllBytes(path) : null;
