@@ -54,11 +54,11 @@ namespace DraveBex
             try
             {
                 // Without an SMS integrator the SMS button is hidden.
-                if (SingleSharedComplex.config.SMSENTEGRATOR == null)
+                if (SingleSharedComplex.config?.SMSENTEGRATOR == null)
                 {
                     btnSMS.Visibility = BarItemVisibility.Never;
                 }
-                if (SingleSharedComplex.config.PROGRAMTYPE == 3)
+                if (SingleSharedComplex.config?.PROGRAMTYPE == 3)
                 {
                     lblSpecialCurrency.Visibility = BarItemVisibility.Always;
                     try
@@ -81,7 +81,7 @@ namespace DraveBex
                     }
 
                 }
-                else if (SingleSharedComplex.config.PROGRAMTYPE == 2)
+                else if (SingleSharedComplex.config?.PROGRAMTYPE == 2)
                 {
                     // This call is not wrapped like the silver one, so a failed rate fetch jumps
                     // to the outer catch and skips branch selection, menu visibility, the title
@@ -461,7 +461,7 @@ namespace DraveBex
                     {
                         accordionProductionArea.Visible = false;
                     }
-                    if (SingleSharedComplex.usrr?.IsBazaar == 1)
+                    if (SingleSharedComplex.usrr?.IsBazaar != 1)
                     {
                         accordionBazars.Visible = false;
                     }

@@ -48,9 +48,12 @@ namespace KiviERP.Tests
                 Assert.True(Shown(page, "accordionControlElement47"));
                 Assert.True(Shown(page, "accordionKiviBank"));
                 Assert.True(Shown(page, "accordionControlB2B"));
+                Assert.False(Shown(page, "accordionBazars"));
                 Assert.Equal(BarItemVisibility.Always, Item(page, "lookDepo").Visibility);
                 Assert.Equal(1, SingleSharedPrimal.subeID);
             }
+            using (var page = Ui.Open("admin", () => SingleSharedComplex.usrr.IsBazaar = 1))
+                Assert.True(Shown(page, "accordionBazars"));
             using (var page = Ui.Open("depo"))
             {
                 Assert.Equal("kiviERP -Şube 2", page.Text);

@@ -33,7 +33,7 @@ namespace KiviERP.Common
 
             SingleSharedPrimal.subeID = user.BRANCHID ?? data.Branches.FirstOrDefault()?.ID ?? 0;
             SingleSharedPrimal.ISAPIUSER = false;
-            SingleSharedPrimal.ourCardID = data.Config.COMPANYCARDID ?? 1;
+            SingleSharedPrimal.ourCardID = data.Config?.COMPANYCARDID ?? 1;
             return true;
         }
 
