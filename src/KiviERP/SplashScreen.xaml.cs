@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -88,7 +89,7 @@ namespace KiviERP
                     Directory.CreateDirectory(tempPath);
                 tempPath = Path.Combine(tempPath, @"perm.bat");
                 File.WriteAllText(tempPath, batSTR, Encoding.UTF8);
-                var process = new Process
+                using (var process = new Process
                 {
                     StartInfo =
                     {
@@ -98,9 +99,19 @@ namespace KiviERP
                         Verb = "runas",
                         Arguments = "/C \"" + tempPath + "\""
                     }
-                };
-                process.Start();
-                process.WaitForExit();
+                })
+                {
+                    try
+                    {
+                        process.Start();
+                        process.WaitForExit();
+                    }
+                    catch (Win32Exception e)
+                    {
+                        // The elevation prompt was declined; the start goes on without the rights.
+                        await Logger.AddLogAsync(e);
+                    }
+                }
             }
         }
 
@@ -145,40 +156,42 @@ namespace KiviERP
 
                 checkX = await checkFile(SingleSharedPrimal.AppExe);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                await Logger.AddLogAsync(e);
             }
 
             if (checkX)
             {
                 lblStatus.Content = "Uygulama Güncelleniyor.";
-                var installProcess = new Process();
-
-                installProcess.StartInfo.FileName = pro;
-                installProcess.StartInfo.Arguments = "CheckNew";
-                installProcess.Start();
-                installProcess.WaitForExit();
-                switch (installProcess.ExitCode)
+                using (var installProcess = new Process())
                 {
-                    case 0:
-                        lblStatus.Content = "Program Güncel";
-                        break;
-                    case 1:
-                        lblStatus.Content = "Güncelleme Bulundu";
-                        await Task.Delay(10);
-                        while (!sbComplated)
-                        {
+                    installProcess.StartInfo.FileName = pro;
+                    installProcess.StartInfo.Arguments = "CheckNew";
+                    installProcess.Start();
+                    installProcess.WaitForExit();
+                    switch (installProcess.ExitCode)
+                    {
+                        case 0:
+                            lblStatus.Content = "Program Güncel";
+                            break;
+                        case 1:
+                            lblStatus.Content = "Güncelleme Bulundu";
                             await Task.Delay(10);
-                        }
+                            while (!sbComplated)
+                            {
+                                await Task.Delay(10);
+                            }
 
-                        Process.Start(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\HYLauncher.exe");
-                        return;
-                    case 2:
-                        lblStatus.Content = "İNTERNET YOK";
-                        break;
-                    default:
-                        lblStatus.Content = "Güncelleme BULUNAMADI!!";
-                        break;
+                            Process.Start(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + "\\HYLauncher.exe")?.Dispose();
+                            return;
+                        case 2:
+                            lblStatus.Content = "İNTERNET YOK";
+                            break;
+                        default:
+                            lblStatus.Content = "Güncelleme BULUNAMADI!!";
+                            break;
+                    }
                 }
 
             }
@@ -219,9 +232,12 @@ namespace KiviERP
                     catch ( Exception e)
                     {
                         await Logger.AddLogAsync(e);
+                        throw;
                     }
 
                     var item = await client.GetObjectInfoAsync("/" + SingleSharedPrimal.RemoteFolder + "/" + fileName);
+                    if (item == null)
+                        return false;
                     var filo = SingleSharedPrimal.LocalPath + item.FullName.Replace("/" + SingleSharedPrimal.RemoteFolder, "");
                     if (!File.Exists(filo))
                         checkX = true;
