@@ -18,11 +18,10 @@ namespace DraveBex
             await UserFunctions.AddNewLog();
             if (SingleSharedComplex.warningModel.TaxTotalDetailsGraph)
             {
-                List<TaxTotalYear> source1 = totaltxye;
-                var branches = source1
+                var branchGroups = totaltxye
                     .GroupBy(x => new { BRANCHID = x.BRANCHID, BRANCH = x.BRANCH })
                     .Select(g => new { BRANCHID = g.Key.BRANCHID, BRANCH = g.Key.BRANCH });
-                foreach (var group in branches)
+                foreach (var group in branchGroups)
                 {
                     // With this setting on, only the user's own branch is charted.
                     if (SingleSharedComplex.warningModel.TaxTotalGraphBranchControlEntire)
@@ -30,40 +29,38 @@ namespace DraveBex
                         if (group.BRANCHID != SingleSharedComplex.usrr.BRANCHID)
                             continue;
                     }
-                    TaxTotalYear taxTotalYear1 = source1
+                    TaxTotalYear taxTotalYear = totaltxye
                         .Where(x => x.BRANCHID == group.BRANCHID)
                         .FirstOrDefault(y => y.YEAR <= DateTime.Now.Year);
                     // Falls back to "White" when no row matches or its colour is blank.
-                    string str1 = taxTotalYear1 != null ? (!string.IsNullOrWhiteSpace(taxTotalYear1.COLOR) ? taxTotalYear1.COLOR : "White") : "White";
-                    NamedColor namedColor = new NamedColor(group.BRANCHID, group.BRANCH, str1);
+                    string color = taxTotalYear != null ? (!string.IsNullOrWhiteSpace(taxTotalYear.COLOR) ? taxTotalYear.COLOR : "White") : "White";
+                    NamedColor namedColor = new NamedColor(group.BRANCHID, group.BRANCH, color);
                     // The first colour added for a branch wins; later ones for the same BranchID
                     // are skipped.
                     if (!SingleSharedComplex.TaxTotal.NamedColors.Any(x => x.BranchID == namedColor.BranchID))
                         SingleSharedComplex.TaxTotal.NamedColors.Add(namedColor);
                 }
-                List<string> source2;
-                source2 = SingleSharedComplex.TaxTotal.AddedMonths.Select(t =>
+                List<string> months = SingleSharedComplex.TaxTotal.AddedMonths.Select(t =>
                 {
                     // Zero-pads the month, so month 3 becomes "03." followed by the year.
-                    string str2 = t.MONTH < 10 ? "0" : "";
-                    return $"{str2}{t.MONTH}.{t.YEAR}";
-                }).Distinct().ToList() ?? new List<string>();
+                    string pad = t.MONTH < 10 ? "0" : "";
+                    return $"{pad}{t.MONTH}.{t.YEAR}";
+                }).Distinct().ToList();
                 // Months are handled in order of first appearance, each key once.
-                source2.ForEach(d => SingleSharedComplex.TaxTotal.AddedMonths.Where(t =>
+                months.ForEach(d => SingleSharedComplex.TaxTotal.AddedMonths.Where(t =>
                 {
                     if (SingleSharedComplex.warningModel.TaxTotalGraphBranchControlEntire)
                     {
                         if (t.BRANCHID != SingleSharedComplex.usrr.BRANCHID)
                             return false;
                     }
-                    string str3 = t.MONTH < 10 ? "0" : "";
-                    string s1 = string.Format("{0}{1}.{2}", str3, t.MONTH, t.YEAR);
-                    if (!(d == s1))
+                    string pad = t.MONTH < 10 ? "0" : "";
+                    string month = string.Format("{0}{1}.{2}", pad, t.MONTH, t.YEAR);
+                    if (d != month)
                         return false;
-                    double? nullable2 = t.TOTAL;
                     // A row is kept only when TOTAL has a value; a zero total is kept only when
                     // TagName is blank, so zero rows of named tags are dropped.
-                    return nullable2.HasValue && (nullable2.Value != 0.0 || string.IsNullOrWhiteSpace(t.TagName));
+                    return t.TOTAL.HasValue && (t.TOTAL.Value != 0.0 || string.IsNullOrWhiteSpace(t.TagName));
                 }).ToList().ForEach(f =>
                 {
                     // Value order is total, cash, card; a null amount becomes 0.
@@ -84,10 +81,8 @@ namespace DraveBex
                 TRCODE = 4,
                 FICHENO = "È1SVK"
             };
-            DateTime today = DateTime.Today;
-            productionModel.DATE = today.ToString("yyyy-MM-dd");
-            ProductionModel data = productionModel;
-            SevkiyatYap sevkiyatYap = new SevkiyatYap(ref data);
+            productionModel.DATE = DateTime.Today.ToString("yyyy-MM-dd");
+            SevkiyatYap sevkiyatYap = new SevkiyatYap(ref productionModel);
             sevkiyatYap.LoadingData();
             sevkiyatYap.KeyPreview = true;
             sevkiyatYap.Show();
