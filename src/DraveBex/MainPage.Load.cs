@@ -100,28 +100,28 @@ namespace DraveBex
                     lblSpecialCurrency2.Visibility = BarItemVisibility.Never;
                 }
                 // A user bound to a branch keeps that branch; otherwise the first branch is used.
-                // First throws when bracnhes is empty, which lands in the outer catch.
-                SingleSharedPrimal.subeID = SingleSharedComplex.usrr.BRANCHID ?? bracnhes.First().ID;
+                // First throws when branches is empty, which lands in the outer catch.
+                SingleSharedPrimal.subeID = SingleSharedComplex.user.BRANCHID ?? branches.First().ID;
                 // A user without a fixed branch sees every branch found in totaltxye once, grouped
                 // by ID and name, plus an "all branches" entry with ID 0, which is selected.
-                if (totaltxye != null && SingleSharedComplex.usrr.BRANCHID == null)
+                if (totaltxye != null && SingleSharedComplex.user.BRANCHID == null)
                 {
-                    List<TaxTotalYear> custcomList = new List<TaxTotalYear>();
-                    var cpyList2 = totaltxye.GroupBy(x => new { x.BRANCHID, x.BRANCH }).Select(g => new { id = g.Key.BRANCHID, name = g.Key.BRANCH }).ToList();
-                    foreach (var f in cpyList2)
+                    List<TaxTotalYear> branchList = new List<TaxTotalYear>();
+                    var branchGroups = totaltxye.GroupBy(x => new { x.BRANCHID, x.BRANCH }).Select(g => new { id = g.Key.BRANCHID, name = g.Key.BRANCH }).ToList();
+                    foreach (var f in branchGroups)
                     {
-                        custcomList.Add(new TaxTotalYear() { BRANCH = f.name, BRANCHID = f.id, LineExtension = 0, TAXPER = 0, ToltalTax = 0 });
+                        branchList.Add(new TaxTotalYear() { BRANCH = f.name, BRANCHID = f.id, LineExtension = 0, TAXPER = 0, ToltalTax = 0 });
                     }
-                    custcomList.Add(new TaxTotalYear() { BRANCH = "TÜM ŞUBELER", BRANCHID = 0, LineExtension = 0, TAXPER = 0, ToltalTax = 0 });
-                    repositoryDepo.DataSource = custcomList;
+                    branchList.Add(new TaxTotalYear() { BRANCH = "TÜM ŞUBELER", BRANCHID = 0, LineExtension = 0, TAXPER = 0, ToltalTax = 0 });
+                    repositoryDepo.DataSource = branchList;
                     lookDepo.EditValue = 0;
                 }
-                else if (totaltxye != null && SingleSharedComplex.usrr.BRANCHID != null)
+                else if (totaltxye != null && SingleSharedComplex.user.BRANCHID != null)
                 {
                     // A branch-bound user sees only their own branch rows and cannot change the
                     // selection.
-                    repositoryDepo.DataSource = totaltxye.Where(x => x.BRANCHID == SingleSharedComplex.usrr.BRANCHID);
-                    lookDepo.EditValue = SingleSharedComplex.usrr.BRANCHID;
+                    repositoryDepo.DataSource = totaltxye.Where(x => x.BRANCHID == SingleSharedComplex.user.BRANCHID);
+                    lookDepo.EditValue = SingleSharedComplex.user.BRANCHID;
                     lookDepo.Enabled = false;
                 }
                 // The handler is invoked directly so the branch-dependent figures load even when
@@ -149,11 +149,11 @@ namespace DraveBex
                     }
                     if (!SingleSharedPrimal.ISAPIUSER)
                     {
-                        if (SingleSharedComplex.config.BASCULE == 1 && !SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.BasculeMenu))
+                        if (SingleSharedComplex.config.BASCULE == 1 && !SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.BasculeMenu))
                         {
                             accordionControlKantar.Visible = false;
                         }
-                        if (SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.UserAdd))
+                        if (SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.UserAdd))
                         {
                             accordionControlElement47.Visible = true;
                         }
@@ -162,7 +162,7 @@ namespace DraveBex
                     // In test mode the user-add menu follows the permission even for API users.
                     if (TestOption.IsTest)
                     {
-                        if (SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.UserAdd))
+                        if (SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.UserAdd))
                         {
                             accordionControlElement47.Visible = true;
                         }
@@ -170,11 +170,11 @@ namespace DraveBex
 
                     #region E-Fatura
 
-                    if (SingleSharedComplex.usrr != null)
+                    if (SingleSharedComplex.user != null)
                     {
                         // A type 2 user with a special code gets the e-invoice button hidden and
                         // the element68 view opened at once.
-                        if (SingleSharedComplex.usrr.USERTYPE == 2 && !String.IsNullOrWhiteSpace(SingleSharedComplex.usrr.SPECIALCODE))
+                        if (SingleSharedComplex.user.USERTYPE == 2 && !String.IsNullOrWhiteSpace(SingleSharedComplex.user.SPECIALCODE))
                         {
                             barEfatura.Visibility = BarItemVisibility.Never;
                             accordionControlElement68_Click(null, null);
@@ -189,7 +189,7 @@ namespace DraveBex
                     #region Yetkiler
                     // The scale menu survives only when BASCULE is 1 and the user holds
                     // BasculeMenu. API users, skipped above, are checked here too.
-                    if (SingleSharedComplex.config.BASCULE == 1 && !SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.BasculeMenu))
+                    if (SingleSharedComplex.config.BASCULE == 1 && !SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.BasculeMenu))
                     {
 
                         accordionControlKantar.Visible = false;
@@ -200,7 +200,7 @@ namespace DraveBex
                     }
                     // The null-conditional with "?? false" treats a missing user as lacking the
                     // permission.
-                    if (SingleSharedComplex.usrr?.HasPermission(ExtraCodes.PermissionSystem.ModuleFINANS) ?? false)
+                    if (SingleSharedComplex.user?.HasPermission(ExtraCodes.PermissionSystem.ModuleFINANS) ?? false)
                     {
                         // FINANS permission can only switch B2B on here. Without FINANS it is
                         // hidden even when B2BSTATUS is 1.
@@ -216,7 +216,7 @@ namespace DraveBex
                         accordionControlElement19.Visible = false;
                         accordionControlB2B.Visible = false;
                     }
-                    if (SingleSharedComplex.usrr?.HasPermission(ExtraCodes.PermissionSystem.ModuleSTOK) ?? false)
+                    if (SingleSharedComplex.user?.HasPermission(ExtraCodes.PermissionSystem.ModuleSTOK) ?? false)
                     {
                         elementMalzemeler.Visible = true;
                         accordionControlElement41.Visible = true;
@@ -226,7 +226,7 @@ namespace DraveBex
                         elementMalzemeler.Visible = false;
                         accordionControlElement41.Visible = false;
                     }
-                    if (SingleSharedComplex.usrr?.HasPermission(ExtraCodes.PermissionSystem.ModuleCARI) ?? false)
+                    if (SingleSharedComplex.user?.HasPermission(ExtraCodes.PermissionSystem.ModuleCARI) ?? false)
                     {
                         elementPeople.Visible = true;
                     }
@@ -235,7 +235,7 @@ namespace DraveBex
                         elementPeople.Visible = false;
                     }
 
-                    if (SingleSharedComplex.usrr?.HasPermission(ExtraCodes.PermissionSystem.ModulePRICE) ?? false)
+                    if (SingleSharedComplex.user?.HasPermission(ExtraCodes.PermissionSystem.ModulePRICE) ?? false)
                     {
                         accordionControlElement32.Visible = true;
                     }
@@ -244,7 +244,7 @@ namespace DraveBex
                         accordionControlElement32.Visible = false;
                     }
 
-                    if (SingleSharedComplex.usrr?.HasPermission(ExtraCodes.PermissionSystem.ModuleRAPORLAR) ?? false)
+                    if (SingleSharedComplex.user?.HasPermission(ExtraCodes.PermissionSystem.ModuleRAPORLAR) ?? false)
                     {
                         accordionControlElement39.Visible = true;
                         accordionMuhasebe.Visible = true;
@@ -255,7 +255,7 @@ namespace DraveBex
                         accordionMuhasebe.Visible = false;
                     }
 
-                    if (SingleSharedComplex.usrr?.HasPermission(ExtraCodes.PermissionSystem.ModuleAYARLAR) ?? false)
+                    if (SingleSharedComplex.user?.HasPermission(ExtraCodes.PermissionSystem.ModuleAYARLAR) ?? false)
                     {
                         accordionControlElement9.Visible = true;
                     }
@@ -264,7 +264,7 @@ namespace DraveBex
                         accordionControlElement9.Visible = false;
                     }
 
-                    if (SingleSharedComplex.usrr?.HasPermission(ExtraCodes.PermissionSystem.ModuleDefinition) ?? false)
+                    if (SingleSharedComplex.user?.HasPermission(ExtraCodes.PermissionSystem.ModuleDefinition) ?? false)
                     {
                         accordionControlElement2.Visible = true;
                     }
@@ -273,7 +273,7 @@ namespace DraveBex
                         accordionControlElement2.Visible = false;
                     }
 
-                    if (SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.VoucherRead) || SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.VoucherAdd))
+                    if (SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.VoucherRead) || SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.VoucherAdd))
                     {
                         accordionControlElement4.Visible = true;
                     }
@@ -282,7 +282,7 @@ namespace DraveBex
                         accordionControlElement4.Visible = false;
                     }
 
-                    if (SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.VoucherBuyAll) || SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.VoucherBuyAdd))
+                    if (SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.VoucherBuyAll) || SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.VoucherBuyAdd))
                     {
                         accordionControlElement42.Visible = true;
                     }
@@ -293,7 +293,7 @@ namespace DraveBex
 
                     // This decides element36 again, after the special-code block may have hidden
                     // it.
-                    if (SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.OrderAdd) || SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.OrderAll) || SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.ProducementInsert))
+                    if (SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.OrderAdd) || SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.OrderAll) || SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.ProducementInsert))
                     {
                         accordionControlElement36.Visible = true;
                     }
@@ -302,7 +302,7 @@ namespace DraveBex
                         accordionControlElement36.Visible = false;
                     }
 
-                    if (SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.OrderAdd) || SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.OrderAll))
+                    if (SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.OrderAdd) || SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.OrderAll))
                     {
                         accordionControlElement64.Visible = true;
                     }
@@ -311,7 +311,7 @@ namespace DraveBex
                         accordionControlElement64.Visible = false;
                     }
 
-                    if (SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.OrderBuyAdd) || SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.OrderBuyAll))
+                    if (SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.OrderBuyAdd) || SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.OrderBuyAll))
                     {
                         accordionControlElement72.Visible = true;
                     }
@@ -322,7 +322,7 @@ namespace DraveBex
 
                     // This overwrites the visibility set from ModulePRICE above, so price list
                     // access is decided by PriceAll or CustomPrice alone.
-                    if (SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.PriceAll) || SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.CustomPrice))
+                    if (SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.PriceAll) || SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.CustomPrice))
                     {
                         accordionControlElement32.Visible = true;
                     }
@@ -335,19 +335,19 @@ namespace DraveBex
                     // name. The name is empty when the user has no branch.
                     if (SingleSharedComplex.config.PROGRAMTYPE == 0)
                     {
-                        Text = $"kiviERP -{SingleSharedComplex.usrr.BRANCH?.SUBENAME}";
+                        Text = $"kiviERP -{SingleSharedComplex.user.BRANCH?.SUBENAME}";
                         ribbonControl1.ApplicationCaption = Text;
                         this.Refresh();
                     }
                     else if (SingleSharedComplex.config.PROGRAMTYPE == 1)
                     {
-                        Text = $"kiviERP - TüpNet -{SingleSharedComplex.usrr.BRANCH?.SUBENAME}";
+                        Text = $"kiviERP - TüpNet -{SingleSharedComplex.user.BRANCH?.SUBENAME}";
                         ribbonControl1.ApplicationCaption = Text;
                         this.Refresh();
                     }
                     else if (SingleSharedComplex.config.PROGRAMTYPE == 2)
                     {
-                        Text = $"kiviERP - Jewellery - {SingleSharedComplex.usrr.BRANCH?.SUBENAME}";
+                        Text = $"kiviERP - Jewellery - {SingleSharedComplex.user.BRANCH?.SUBENAME}";
                         ribbonControl1.ApplicationCaption = Text;
                         accordionControlElement6.Visible = false;
                         accordionControlElement11.Visible = false;
@@ -358,7 +358,7 @@ namespace DraveBex
                     }
                     else if (SingleSharedComplex.config.PROGRAMTYPE == 3)
                     {
-                        Text = $"kiviERP - Silver - {SingleSharedComplex.usrr.BRANCH?.SUBENAME}";
+                        Text = $"kiviERP - Silver - {SingleSharedComplex.user.BRANCH?.SUBENAME}";
                         accordionControlElement6.Visible = false;
                         accordionControlElement11.Visible = false;
                         accordionControlElement12.Visible = false;
@@ -369,22 +369,22 @@ namespace DraveBex
                     else if (SingleSharedComplex.config.PROGRAMTYPE == 4)
                     {
 
-                        Text = $"kiviERP - Üretim -{SingleSharedComplex.usrr.BRANCH?.SUBENAME}";
+                        Text = $"kiviERP - Üretim -{SingleSharedComplex.user.BRANCH?.SUBENAME}";
                         ribbonControl1.ApplicationCaption = Text;
-                        if (SingleSharedComplex.config.PRODUCTION == 1 && SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.ProductionModel))
+                        if (SingleSharedComplex.config.PRODUCTION == 1 && SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.ProductionModel))
                         {
                             btnFasProduction.Visibility = BarItemVisibility.Always;
                             accordionProductionArea.Visible = true;
                             accordionProduction.Visible = true;
                         }
-                        if (SingleSharedComplex.config.PRODUCTION == 1 && SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.ProductionReport))
+                        if (SingleSharedComplex.config.PRODUCTION == 1 && SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.ProductionReport))
                         {
                         }
                         else
                         {
                             accordionProductinReport.Visible = false;
                         }
-                        if (SingleSharedComplex.usrr.IsBazaar == null || SingleSharedComplex.usrr.IsBazaar != 1)
+                        if (SingleSharedComplex.user.IsBazaar == null || SingleSharedComplex.user.IsBazaar != 1)
                         {
                             accordionBazars.Visible = false;
                         }
@@ -404,7 +404,7 @@ namespace DraveBex
                                 btnKisaYol.Visibility = BarItemVisibility.Always;
                             }
                         }
-                        Text = $"Garlenia Kivi -{SingleSharedComplex.usrr.BRANCH?.SUBENAME}";
+                        Text = $"Garlenia Kivi -{SingleSharedComplex.user.BRANCH?.SUBENAME}";
                         accordionMuhasebe.Visible = false;
                         accordionControlElement2.Visible = false;
                         accordionProduction.Visible = false;
@@ -450,7 +450,7 @@ namespace DraveBex
 
                     // This applies to every program type, not only type 4. When it fails, only the
                     // production area is hidden; the production menu keeps its earlier state.
-                    if (SingleSharedComplex.config.PRODUCTION == 1 && SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.ProductionModel))
+                    if (SingleSharedComplex.config.PRODUCTION == 1 && SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.ProductionModel))
                     {
                         btnFasProduction.Visibility = BarItemVisibility.Always;
                         accordionProductionArea.Visible = true;
@@ -461,14 +461,14 @@ namespace DraveBex
                     {
                         accordionProductionArea.Visible = false;
                     }
-                    if (SingleSharedComplex.usrr?.IsBazaar != 1)
+                    if (SingleSharedComplex.user?.IsBazaar != 1)
                     {
                         accordionBazars.Visible = false;
                     }
                     // This runs after all permission checks, so user types 3, 4, 5 and 11 lose
                     // these menus whatever their permissions. Types 4 and 5 additionally lose some
                     // order menus below.
-                    if (SingleSharedComplex.usrr?.USERTYPE == 3 || SingleSharedComplex.usrr?.USERTYPE == 4 || SingleSharedComplex.usrr?.USERTYPE == 11 || SingleSharedComplex.usrr?.USERTYPE == 5)
+                    if (SingleSharedComplex.user?.USERTYPE == 3 || SingleSharedComplex.user?.USERTYPE == 4 || SingleSharedComplex.user?.USERTYPE == 11 || SingleSharedComplex.user?.USERTYPE == 5)
                     {
                         accordionControlElement33.Visible = false;
                         accordionControlElement5.Visible = false;
@@ -494,13 +494,13 @@ namespace DraveBex
                         lookDepo.Visibility = BarItemVisibility.Never;
                         btnYearKDV.Visibility = BarItemVisibility.Never;
                         barKDVGuncel.Visibility = BarItemVisibility.Never;
-                        if (SingleSharedComplex.usrr?.USERTYPE == 5)
+                        if (SingleSharedComplex.user?.USERTYPE == 5)
                         {
                             accordionControlElement64.Visible = false;
                             accordionControlElement72.Visible = false;
                             accordionControlElement73.Visible = false;
                         }
-                        if (SingleSharedComplex.usrr?.USERTYPE == 4)
+                        if (SingleSharedComplex.user?.USERTYPE == 4)
                         {
                             accordionControlElement74.Visible = false;
                             accordionControlElement72.Visible = false;
@@ -509,21 +509,21 @@ namespace DraveBex
                     }
                     // For type 11 the B2B menu is shown regardless of B2BSTATUS or FINANS
                     // permission, but B2B order entry inside it stays hidden.
-                    if (SingleSharedComplex.usrr?.USERTYPE == 11)
+                    if (SingleSharedComplex.user?.USERTYPE == 11)
                     {
                         accordionControlElement36.Visible = false;
                         accordionControlB2B.Visible = true;
                         accordionB2BSiparis.Visible = false;
                     }
                     // Type 4 users get the production model window opened at load.
-                    if (SingleSharedComplex.usrr?.USERTYPE == 4)
+                    if (SingleSharedComplex.user?.USERTYPE == 4)
                     {
                         KiviERP.Forms.Common.Production.ProductionModel productionModel = new KiviERP.Forms.Common.Production.ProductionModel();
                         Invoke(new Action(productionModel.Show));
                     }
                     // The shipping window's events are routed to this form's menu click handlers,
                     // so its buttons open the same screens as the side menu.
-                    if (SingleSharedComplex.usrr?.USERTYPE == 5)
+                    if (SingleSharedComplex.user?.USERTYPE == 5)
                     {
                         SevkiyatYap sevkiyatYap = new SevkiyatYap();
                         sevkiyatYap.B2BSiparisClicked += accordionB2BSiparis_Click;
@@ -542,9 +542,9 @@ namespace DraveBex
                     foldersSentItems.Visible = false;
                     // Branch-bound users have subeID and the picker reasserted. Under type 10 they
                     // get the settings menu back even if a user-type rule hid it.
-                    if (SingleSharedComplex.usrr.BRANCHID != null)
+                    if (SingleSharedComplex.user.BRANCHID != null)
                     {
-                        SingleSharedPrimal.subeID = SingleSharedComplex.usrr.BRANCHID.Value;
+                        SingleSharedPrimal.subeID = SingleSharedComplex.user.BRANCHID.Value;
                         lookDepo.EditValue = SingleSharedPrimal.subeID;
                         if (SingleSharedComplex.config.PROGRAMTYPE == 10)
                         {
@@ -602,13 +602,13 @@ namespace DraveBex
                 }
                 // kiviBank needs FINANS, the kiviBank permission and the config flag 1 together.
                 // This code never hides it.
-                if ((SingleSharedComplex.usrr?.HasPermission(ExtraCodes.PermissionSystem.ModuleFINANS) ?? false) && SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.kiviBank) && SingleSharedComplex.config.kiviBank == 1)
+                if ((SingleSharedComplex.user?.HasPermission(ExtraCodes.PermissionSystem.ModuleFINANS) ?? false) && SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.kiviBank) && SingleSharedComplex.config.kiviBank == 1)
                 {
                     accordionKiviBank.Visible = true;
                 }
                 // The production report opens automatically only for user type 1 under program
                 // type 4 with production enabled and permitted.
-                if (SingleSharedComplex.config.PRODUCTION == 1 && SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.ProductionModel) && SingleSharedComplex.config.PROGRAMTYPE == 4 && SingleSharedComplex.usrr.USERTYPE == 1)
+                if (SingleSharedComplex.config.PRODUCTION == 1 && SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.ProductionModel) && SingleSharedComplex.config.PROGRAMTYPE == 4 && SingleSharedComplex.user.USERTYPE == 1)
                 {
                     accordionProductinReport_Click(null, null);
                 }
@@ -665,7 +665,7 @@ namespace DraveBex
                 btnYenile.Caption = "Hata!";
                 btnYenile.ImageOptions.Image = KiviERP.Common.Shared.Properties.Resources.PROCESS_WRONG;
                 Logger.AddLog(ex);
-                logop.DataErors($"{ex.Message}\n{ex.StackTrace}", "backgroundWorkerLoad_DoWork", "object", this.Name);
+                logop.DataErrors($"{ex.Message}\n{ex.StackTrace}", "backgroundWorkerLoad_DoWork", "object", this.Name);
             }
             // These run after success or failure, so the progress panel always clears and the menu
             // appears.
@@ -677,7 +677,7 @@ namespace DraveBex
 
         private void MainPage_Load(object sender, EventArgs e)
         {
-            bracnhes = CompanyData.Current.Branches;
+            branches = CompanyData.Current.Branches;
             totaltxye = CompanyData.Current.TaxTotalYears;
             totaltxmo = CompanyData.Current.TaxTotalMonths;
             lbl_version.Caption = $"v{GetType().Assembly.GetName().Version}";
@@ -720,13 +720,13 @@ namespace DraveBex
         }
 
         /// <summary>
-        /// Refreshes the rates now and then every minute on the thread pool, until ggToken is
-        /// cancelled; after each fetch the USD and central-bank labels show the rates at once, on
-        /// the main window's thread.
+        /// Refreshes the rates now and then every minute on the thread pool, until rateUpdateToken
+        /// is cancelled; after each fetch the USD and central-bank labels show the rates at once,
+        /// on the main window's thread.
         /// </summary>
         private void RepeatingUpdate()
         {
-            ggToken = new CancellationTokenSource();
+            rateUpdateToken = new CancellationTokenSource();
             ActionBlock<DateTimeOffset> block = null;
             block = new ActionBlock<DateTimeOffset>(async now =>
             {
@@ -741,11 +741,11 @@ namespace DraveBex
                 }
                 if (MainPageInstance?.IsHandleCreated == true)
                     MainPageInstance.BeginInvoke(new EventHandler(MainPageInstance.timerLoader_Tick), this, EventArgs.Empty);
-                await Task.Delay(TimeSpan.FromMinutes(1), ggToken.Token);
+                await Task.Delay(TimeSpan.FromMinutes(1), rateUpdateToken.Token);
                 block.Post(DateTimeOffset.Now);
-            }, new ExecutionDataflowBlockOptions { CancellationToken = ggToken.Token });
-            ggTask = block;
-            ggTask.Post(DateTimeOffset.Now);
+            }, new ExecutionDataflowBlockOptions { CancellationToken = rateUpdateToken.Token });
+            rateUpdateBlock = block;
+            rateUpdateBlock.Post(DateTimeOffset.Now);
         }
 
         private void timerLoader_Tick(object sender, EventArgs e)
@@ -761,7 +761,7 @@ namespace DraveBex
 
         private void MainPage_FormClosing(object sender, FormClosingEventArgs e)
         {
-            ggToken.Cancel();
+            rateUpdateToken.Cancel();
             // Application.Exit raises FormClosing again with ApplicationExitCall.
             if (e.CloseReason != CloseReason.ApplicationExitCall)
                 Application.Exit();

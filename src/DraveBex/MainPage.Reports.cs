@@ -26,7 +26,7 @@ namespace DraveBex
                     // With this setting on, only the user's own branch is charted.
                     if (SingleSharedComplex.warningModel.TaxTotalGraphBranchControlEntire)
                     {
-                        if (group.BRANCHID != SingleSharedComplex.usrr.BRANCHID)
+                        if (group.BRANCHID != SingleSharedComplex.user.BRANCHID)
                             continue;
                     }
                     TaxTotalYear taxTotalYear = totaltxye
@@ -51,7 +51,7 @@ namespace DraveBex
                 {
                     if (SingleSharedComplex.warningModel.TaxTotalGraphBranchControlEntire)
                     {
-                        if (t.BRANCHID != SingleSharedComplex.usrr.BRANCHID)
+                        if (t.BRANCHID != SingleSharedComplex.user.BRANCHID)
                             return false;
                     }
                     string pad = t.MONTH < 10 ? "0" : "";

@@ -208,13 +208,13 @@ namespace DraveBex
         /// Only the target side of a TPL Dataflow block is kept, so this form can only post
         /// DateTimeOffset values to it. It cannot read from the block or link it to other blocks.
         /// </summary>
-        private ITargetBlock<DateTimeOffset> ggTask { get; set; }
+        private ITargetBlock<DateTimeOffset> rateUpdateBlock { get; set; }
 
         /// <summary>
         /// Cancelling this source has an effect only on work that was given its Token. Calling
         /// Cancel twice is harmless, but calling it after Dispose throws.
         /// </summary>
-        private CancellationTokenSource ggToken { get; set; }
+        private CancellationTokenSource rateUpdateToken { get; set; }
 
         private GazTanimlari gtanim { get; set; }
 
@@ -257,7 +257,7 @@ namespace DraveBex
         /// <summary>
         /// Null until assigned, like the tax lists above.
         /// </summary>
-        private List<BRANCH> bracnhes { get; set; }
+        private List<BRANCH> branches { get; set; }
 
         private Fiches uretimFisi { get; set; }
 

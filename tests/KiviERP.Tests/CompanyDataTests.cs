@@ -18,21 +18,21 @@ namespace KiviERP.Tests
         public void LoginAcceptsTheSampleUsersAndRefusesOthers()
         {
             Assert.True(UserFunctions.Login("depo", "1234"));
-            var user = SingleSharedComplex.usrr;
+            var user = SingleSharedComplex.user;
             Assert.Equal("Şube 2", user.BRANCH.SUBENAME);
             Assert.Equal(2, SingleSharedPrimal.subeID);
             Assert.False(UserFunctions.Login("depo", "12345"));
             Assert.False(UserFunctions.Login("", ""));
             Assert.False(UserFunctions.Login("kimse", "1234"));
-            Assert.Same(user, SingleSharedComplex.usrr);
+            Assert.Same(user, SingleSharedComplex.user);
         }
 
         [Fact]
         public void HasPermissionReadsTheUsersPermissions()
         {
             Assert.True(UserFunctions.Login("depo", "1234"));
-            Assert.True(SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.ModuleSTOK));
-            Assert.False(SingleSharedComplex.usrr.HasPermission(ExtraCodes.PermissionSystem.ModuleFINANS));
+            Assert.True(SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.ModuleSTOK));
+            Assert.False(SingleSharedComplex.user.HasPermission(ExtraCodes.PermissionSystem.ModuleFINANS));
         }
 
         [Fact]

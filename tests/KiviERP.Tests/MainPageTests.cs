@@ -52,7 +52,7 @@ namespace KiviERP.Tests
                 Assert.Equal(BarItemVisibility.Always, Item(page, "lookDepo").Visibility);
                 Assert.Equal(1, SingleSharedPrimal.subeID);
             }
-            using (var page = Ui.Open("admin", () => SingleSharedComplex.usrr.IsBazaar = 1))
+            using (var page = Ui.Open("admin", () => SingleSharedComplex.user.IsBazaar = 1))
                 Assert.True(Shown(page, "accordionBazars"));
             using (var page = Ui.Open("depo"))
             {
@@ -108,18 +108,18 @@ namespace KiviERP.Tests
         [Fact]
         public void UserTypesHideMenusAndOpenTheirWindows()
         {
-            using (var page = Ui.Open("admin", () => SingleSharedComplex.usrr.USERTYPE = 11))
+            using (var page = Ui.Open("admin", () => SingleSharedComplex.user.USERTYPE = 11))
             {
                 Assert.False(Shown(page, "accordionControlElement39"));
                 Assert.True(Shown(page, "accordionControlB2B"));
                 Assert.False(Shown(page, "accordionB2BSiparis"));
             }
-            using (var page = Ui.Open("admin", () => SingleSharedComplex.usrr.USERTYPE = 5))
+            using (var page = Ui.Open("admin", () => SingleSharedComplex.user.USERTYPE = 5))
             {
                 Assert.False(Shown(page, "accordionControlElement72"));
                 Assert.Contains(Application.OpenForms.OfType<SevkiyatYap>(), x => x.Visible);
             }
-            using (var page = Ui.Open("admin", () => SingleSharedComplex.usrr.USERTYPE = 4))
+            using (var page = Ui.Open("admin", () => SingleSharedComplex.user.USERTYPE = 4))
             {
                 Assert.False(Shown(page, "accordionControlElement74"));
                 Assert.Contains(Application.OpenForms.OfType<KiviERP.Forms.Common.Production.ProductionModel>(), x => x.Visible);

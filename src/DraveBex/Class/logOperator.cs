@@ -7,7 +7,7 @@ namespace DraveBex.Class
         /// <summary>
         /// Logs an error of a form's method.
         /// </summary>
-        public void DataErors(string message, string method, string kind, string form)
+        public void DataErrors(string message, string method, string kind, string form)
         {
             AppFiles.AppendLog($"{form}.{method} ({kind}): {message}");
         }

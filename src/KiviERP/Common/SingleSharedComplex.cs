@@ -9,7 +9,7 @@ namespace KiviERP.Common
     public static class SingleSharedComplex
     {
         public static Config config;
-        public static User usrr;
+        public static User user;
         public static RateSetting rates;
         public static WarningModel warningModel;
         public static TaxTotalGraph TaxTotal;

@@ -26,7 +26,7 @@ namespace KiviERP.Common
             CompanyData.Current = data;
 
             SingleSharedComplex.config = data.Config;
-            SingleSharedComplex.usrr = user;
+            SingleSharedComplex.user = user;
             SingleSharedComplex.rates = data.Rates;
             SingleSharedComplex.warningModel = data.WarningModel;
             SingleSharedComplex.TaxTotal = new TaxTotalGraph() { AddedMonths = data.TaxTotalTags };
@@ -42,7 +42,7 @@ namespace KiviERP.Common
         /// </summary>
         public static Task AddNewLog()
         {
-            var userName = SingleSharedComplex.usrr?.USERNAME;
+            var userName = SingleSharedComplex.user?.USERNAME;
             return Task.Run(() => AppFiles.AppendLog($"Oturum etkin: {userName}"));
         }
     }
