@@ -14,7 +14,7 @@ namespace KiviERP
     {
         private readonly TestChecker testChecker = new TestChecker();
 
-        public event EventHandler LoadComplate;
+        public event EventHandler LoadComplete;
 
         public KiviLogin()
         {
@@ -23,7 +23,7 @@ namespace KiviERP
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            LoadComplate?.Invoke(this, EventArgs.Empty);
+            LoadComplete?.Invoke(this, EventArgs.Empty);
         }
 
         private void Window_KeyDown(object sender, KeyEventArgs e)

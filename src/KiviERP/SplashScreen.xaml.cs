@@ -20,7 +20,7 @@ namespace KiviERP
     /// </summary>
     public partial class SplashScreen : Window
     {
-        private bool sbComplated = false;
+        private bool storyboardCompleted = false;
         public SplashScreen()
         {
             InitializeComponent();
@@ -49,12 +49,12 @@ namespace KiviERP
 
         private async void SetPerms()
         {
-            var dirEx = !Directory.Exists(SingleSharedPrimal.GetProFiles);
-            var xrrrr = WindowsIdentity.GetCurrent();
+            var folderMissing = !Directory.Exists(SingleSharedPrimal.GetProFiles);
+            var identity = WindowsIdentity.GetCurrent();
             var hasPerm = true;
             var found = false;
             var batSTR = "";
-            if (dirEx)
+            if (folderMissing)
             {
                 batSTR += "@echo off" + Environment.NewLine + "chcp 65001" + Environment.NewLine + " mkdir \"" + SingleSharedPrimal.GetProFiles + "\"" + Environment.NewLine;
                 hasPerm = false;
@@ -63,11 +63,11 @@ namespace KiviERP
             var info = new DirectoryInfo(SingleSharedPrimal.GetProFiles);
             if (hasPerm)
             {
-                var sec = info.GetAccessControl();
-                var secX = sec?.GetAccessRules(true, true, typeof(SecurityIdentifier));
-                if (secX != null)
-                    foreach (FileSystemAccessRule rule in secX)
-                        if (xrrrr.User != null && xrrrr.User.Equals(rule.IdentityReference))
+                var security = info.GetAccessControl();
+                var rules = security?.GetAccessRules(true, true, typeof(SecurityIdentifier));
+                if (rules != null)
+                    foreach (FileSystemAccessRule rule in rules)
+                        if (identity.User != null && identity.User.Equals(rule.IdentityReference))
                             if ((rule.FileSystemRights & FileSystemRights.FullControl) == FileSystemRights.FullControl)
                             {
                                 found = true;
@@ -78,7 +78,7 @@ namespace KiviERP
             {
                 if(string.IsNullOrWhiteSpace(batSTR))
                     batSTR = "@echo off" + Environment.NewLine + "chcp 65001" + Environment.NewLine;
-                batSTR += "icacls \"" + SingleSharedPrimal.GetProFiles + "\" /grant \"" + xrrrr.Name + "\":(OI)(CI)F /T" + Environment.NewLine;
+                batSTR += "icacls \"" + SingleSharedPrimal.GetProFiles + "\" /grant \"" + identity.Name + "\":(OI)(CI)F /T" + Environment.NewLine;
             }
 
             if (!string.IsNullOrWhiteSpace(batSTR))
@@ -118,31 +118,30 @@ namespace KiviERP
         private async void CheckUpdate()
         {
             
-            bool checkX = false;
-            string programDizini = SingleSharedPrimal.LocalPath;
-            string pro = programDizini + "\\HYLauncher.exe";
+            bool appOutdated = false;
+            string launcherPath = SingleSharedPrimal.LocalPath + "\\HYLauncher.exe";
 
             lblStatus.Content = "Güncelleyici Güncellemesi Kontrol Ediliyor";
             try
             {
-                bool checkY = await checkFile("HYLauncher.exe");
+                bool launcherOutdated = await checkFile("HYLauncher.exe");
 
                 if (!TestOption.NoUpdate)
-                    if (checkY)
+                    if (launcherOutdated)
                     {
                         lblStatus.Content = "Güncelleyici Güncelleniyor";
                         using (var client = new FtpClient(SingleSharedPrimal.Host))
                         {
-                            client.Credentials = SingleSharedPrimal.Credits;
+                            client.Credentials = SingleSharedPrimal.Credentials;
                             await client.ConnectAsync();
                             lblStatus.Content = "Güncelleyici Güncelleniyor, Bağlantı Kuruldu!";
-                            var file = await client.GetListingAsync("/" + SingleSharedPrimal.RemoteFolder);
-                            var item = file.FirstOrDefault(x => x.Name == "HYLauncher.exe");
+                            var listing = await client.GetListingAsync("/" + SingleSharedPrimal.RemoteFolder);
+                            var item = listing.FirstOrDefault(x => x.Name == "HYLauncher.exe");
                             lblStatus.Content = "Güncelleyici Güncelleniyor, Dosya Bulundu!";
                             if (item != null)
                             {
                                 lblStatus.Content = "Güncelleyici Güncelleniyor, Dosya İndiriliyor.";
-                                var result = await client.DownloadFileAsync(pro, "/" + SingleSharedPrimal.RemoteFolder + "/HYLauncher.exe");
+                                var result = await client.DownloadFileAsync(launcherPath, "/" + SingleSharedPrimal.RemoteFolder + "/HYLauncher.exe");
                                 if (result == FtpStatus.Success)
                                 {
                                     File.SetLastWriteTimeUtc(SingleSharedPrimal.LocalPath + @"/HYLauncher.exe", item.Modified.ToUniversalTime());
@@ -154,19 +153,19 @@ namespace KiviERP
                     }
                 lblStatus.Content = "Uygulama Güncelliği Kontrol Ediliyor.";
 
-                checkX = await checkFile(SingleSharedPrimal.AppExe);
+                appOutdated = await checkFile(SingleSharedPrimal.AppExe);
             }
             catch (Exception e)
             {
                 await Logger.AddLogAsync(e);
             }
 
-            if (checkX)
+            if (appOutdated)
             {
                 lblStatus.Content = "Uygulama Güncelleniyor.";
                 using (var installProcess = new Process())
                 {
-                    installProcess.StartInfo.FileName = pro;
+                    installProcess.StartInfo.FileName = launcherPath;
                     installProcess.StartInfo.Arguments = "CheckNew";
                     installProcess.Start();
                     installProcess.WaitForExit();
@@ -178,7 +177,7 @@ namespace KiviERP
                         case 1:
                             lblStatus.Content = "Güncelleme Bulundu";
                             await Task.Delay(10);
-                            while (!sbComplated)
+                            while (!storyboardCompleted)
                             {
                                 await Task.Delay(10);
                             }
@@ -202,13 +201,13 @@ namespace KiviERP
 
             lblStatus.Content = "Uygulama Başlatılıyor.";
 
-            while (!sbComplated)
+            while (!storyboardCompleted)
             {
                 await Task.Delay(10);
             }
             var login = new KiviLogin();
             System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(login);
-            login.LoadComplate += (sender, args) =>
+            login.LoadComplete += (sender, args) =>
             {
                 Hide();
                 login.Opacity = 1;
@@ -220,11 +219,11 @@ namespace KiviERP
         {
             if (!TestOption.NoUpdate)
             {
-                var checkX = false;
+                var changed = false;
 
                 using (var client = new FtpClient(SingleSharedPrimal.Host))
                 {
-                    client.Credentials = SingleSharedPrimal.Credits;
+                    client.Credentials = SingleSharedPrimal.Credentials;
                     try
                     {
                         await client.ConnectAsync();
@@ -238,18 +237,18 @@ namespace KiviERP
                     var item = await client.GetObjectInfoAsync("/" + SingleSharedPrimal.RemoteFolder + "/" + fileName);
                     if (item == null)
                         return false;
-                    var filo = SingleSharedPrimal.LocalPath + item.FullName.Replace("/" + SingleSharedPrimal.RemoteFolder, "");
-                    if (!File.Exists(filo))
-                        checkX = true;
-                    var fi = new FileInfo(filo);
-                    if (!checkX)
+                    var localFile = SingleSharedPrimal.LocalPath + item.FullName.Replace("/" + SingleSharedPrimal.RemoteFolder, "");
+                    if (!File.Exists(localFile))
+                        changed = true;
+                    var fi = new FileInfo(localFile);
+                    if (!changed)
                         if (fi.Length != item.Size)
-                            checkX = true;
-                    if (!checkX)
-                        if (File.GetLastWriteTimeUtc(filo) != item.Modified.ToUniversalTime())
-                            checkX = true;
+                            changed = true;
+                    if (!changed)
+                        if (File.GetLastWriteTimeUtc(localFile) != item.Modified.ToUniversalTime())
+                            changed = true;
 
-                    return checkX;
+                    return changed;
                 }
             }
             else
@@ -260,7 +259,7 @@ namespace KiviERP
 
         private void Storyboard_Completed(object sender, EventArgs e)
         {
-            sbComplated = true;
+            storyboardCompleted = true;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace KiviERP.Common.Shared
 
         public static string Host => ConfigurationManager.AppSettings["UpdateFtpHost"];
 
-        public static NetworkCredential Credits => new NetworkCredential(ConfigurationManager.AppSettings["UpdateFtpUser"], ConfigurationManager.AppSettings["UpdateFtpPassword"]);
+        public static NetworkCredential Credentials => new NetworkCredential(ConfigurationManager.AppSettings["UpdateFtpUser"], ConfigurationManager.AppSettings["UpdateFtpPassword"]);
 
         public static string RemoteFolder => ConfigurationManager.AppSettings["UpdateFtpFolder"];
 
