@@ -23,7 +23,7 @@ namespace DraveBex
             if (!Directory.Exists(appFolder))
                 return;
 
-            var childFolders = Directory.GetDirectories(appFolder).ToArray();
+            var childFolders = Directory.GetDirectories(appFolder);
             if (!childFolders.Any(x => x.Contains("Garlenia_TüpNET.exe")))
                 return;
 
@@ -47,12 +47,12 @@ namespace DraveBex
             if (!Directory.Exists(appFolder))
                 return null;
 
-            var childFolders = Directory.GetDirectories(appFolder).ToArray();
+            var childFolders = Directory.GetDirectories(appFolder);
             if (!childFolders.Any(x => x.Contains("Garlenia_TüpNET.exe")))
                 return null;
 
             var configFolders = childFolders.Where(x => x.Contains("Garlenia_TüpNET.exe"));
-            string userCongFolder = "";
+            string userConfigFile = "";
             var result = new List<KiviConfigProfile>();
             foreach (var configFolder in configFolders)
             {
@@ -97,8 +97,8 @@ namespace DraveBex
                     continue;
 
 
-                userCongFolder = Path.Combine(configFolder, lastVersion, "user.config");
-                var config = CreateKiviConfig(userCongFolder);
+                userConfigFile = Path.Combine(configFolder, lastVersion, "user.config");
+                var config = CreateKiviConfig(userConfigFile);
                 if (config == null)
                     continue;
 
@@ -151,7 +151,7 @@ namespace DraveBex
             xmlDoc2.LoadXml(xmlData);
             KiviConfig config = new KiviConfig();
             var type = typeof(KiviConfig);
-            bool dataFounded = false;
+            bool dataFound = false;
             foreach (XmlNode childNode in xmlDoc2.FirstChild.ChildNodes)
             {
                 if (childNode == null)
@@ -170,10 +170,10 @@ namespace DraveBex
                 var value = Convert.ChangeType(propValue, propInfo.PropertyType);
 
                 propInfo.SetValue(config, value);
-                dataFounded = true;
+                dataFound = true;
             }
             // Null tells the caller to skip this folder when no property was set.
-            return dataFounded ? config : null;
+            return dataFound ? config : null;
         }
 
     }
