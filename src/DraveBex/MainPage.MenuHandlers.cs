@@ -1297,15 +1297,15 @@ namespace DraveBex
             }
             else
             {
-                if (s != null && s.Created == true)
+                if (shortcut != null && shortcut.Created == true)
                 {
-                    s.BringToFront();
+                    shortcut.BringToFront();
                 }
                 else
                 {
-                    s = new KiviERP.Forms.Common.Shortcuts.shortcuts();
-                    s.MdiParent = this;
-                    s.Show();
+                    shortcut = new KiviERP.Forms.Common.Shortcuts.shortcuts();
+                    shortcut.MdiParent = this;
+                    shortcut.Show();
                 }
             }
         }

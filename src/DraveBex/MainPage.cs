@@ -228,7 +228,7 @@ namespace DraveBex
 
         private OlcuBirimleri oBirim { get; set; }
 
-        private shortcuts s { get; set; }
+        private shortcuts shortcut { get; set; }
 
         private shortcut10 sturkuvaz { get; set; }
 
